@@ -13,11 +13,11 @@ namespace Example
                 Console.WriteLine("usage: Example PORT...");
                 return;
             }
+            comState opened = port => Console.WriteLine(port + ": open");
+            RWState stage = (state, port) => Console.Write(port + ": " + state);
+            ChangeTextHandler progress = percent => Console.WriteLine(" " + percent + "%");
             foreach (string portname in args)
             {
-                comState opened = port => Console.WriteLine(port + ": open");
-                RWState stage = (state, port) => Console.Write(port + ": " + state);
-                ChangeTextHandler progress = percent => Console.WriteLine(" " + percent + "%");
                 opened(portname);
                 for (STATE state = STATE.STATE_READ1; state <= STATE.STATE_READ4; state++)
                 {
